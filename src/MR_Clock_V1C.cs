@@ -3,6 +3,10 @@ using System;
 
 public partial class MR_Clock_V1C : MonoBehaviour
 {
+    const float hoursToDegrees = 360f / 12;
+    GameObject secondHand2, minuteHand2, hourHand2;
+    DateTime lastTime;
+
     void Start()
     {
         secondHand2 = transform.Find("secondHand2").gameObject;
