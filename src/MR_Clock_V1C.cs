@@ -17,7 +17,7 @@ public partial class MR_Clock_V1C : MonoBehaviour
 
     void Update()
     {
-        DateTime dateTime = System.DateTime.Now;
+        DateTime dateTime = DateTime.Now;
         // Hands are reset only when the displayed second changes, not every frame.
         if (dateTime.Second != lastTime.Second)
         {
@@ -28,7 +28,7 @@ public partial class MR_Clock_V1C : MonoBehaviour
 
     void UpdateTimer()
     {
-        DateTime dateTime = System.DateTime.Now;
+        DateTime dateTime = DateTime.Now;
         int second = dateTime.Second;
         int minute = dateTime.Minute;
         // Hour is folded to 0-11 so 13:00 and 1:00 point the same way.
